@@ -13,7 +13,7 @@ namespace PercentCalculator
 
         private double _plusString;
         private double _minusString;
-        private bool _isUpdating = false;
+        private bool _isUpdating;
 
         public double PlusString
         {
